@@ -26,7 +26,7 @@ namespace GalsaRel.Stubs
         {
             if (riid != typeof(T).GUID)
             {
-                throw new COMException("No connection point for " + riid, unchecked((int)0x80040200));
+                throw new COMException(null, unchecked((int)0x80040200));
             }
             ppCP = this;
         }

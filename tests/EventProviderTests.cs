@@ -6,10 +6,10 @@ namespace GalsaRel.Tests
     using GalsaRel.Stubs;
     using Xunit;
 
-    public class EnrollmentEventsTests
+    public class EventProviderTests
     {
         [Fact]
-        public void EventsReachTheHandlersUntilUnadvised()
+        public void EnrollmentEventsReachTheHandlersUntilUnadvised()
         {
             var control = new ControlStandIn<_IDPFPEnrollmentControlEvents>();
             var provider = new _IDPFPEnrollmentControlEvents_EventProvider(control);
@@ -36,6 +36,22 @@ namespace GalsaRel.Tests
         {
             var control = new ControlStandIn<_IDPFPVerificationControlEvents>();
             Assert.Throws<COMException>(() => new _IDPFPEnrollmentControlEvents_EventProvider(control));
+        }
+
+        [Fact]
+        public void VerificationOnCompleteReachesTheHandlerUntilUnadvised()
+        {
+            var control = new ControlStandIn<_IDPFPVerificationControlEvents>();
+            var provider = new _IDPFPVerificationControlEvents_EventProvider(control);
+            var sink = provider.Advise();
+            var received = new List<object>();
+            object features = new object(), status = new object();
+            sink.m_OnCompleteDelegate = (a, b) => received.AddRange(new[] { a, b });
+
+            control.Raise(s => s.OnComplete(features, status));
+            provider.Unadvise(sink);
+            control.Raise(s => s.OnComplete(features, status));
+            Assert.Equal(new[] { features, status }, received);
         }
     }
 }
